@@ -1,0 +1,50 @@
+namespace activepdLib
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Creatable COM control class. Calls go to the COM object, and the null-terminated source list
+    /// names ICActivePdEvents as the event interface hosts can subscribe to.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl | TypeLibTypeFlags.FAggregatable), ComSourceInterfaces("activepdLib.ICActivePdEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("FE0E0130-E358-4AEE-912A-5521363AD8C2")]
+    public class CActivePdClass : ICActivePd, CActivePd, ICActivePdEvents_Event
+    {
+        /// <summary>
+        /// Each extern method forwards to the control by DispId, so these ids must stay equal to
+        /// those in ICActivePd. They run 39 to 51 without gaps, written partly in decimal, so 40 is
+        /// 0x28 and 50 is 0x32.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x27)]
+        public virtual extern void setEnabled([In] bool p0);
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(40)]
+        public virtual extern void setDisabled([In] bool p0);
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x29)]
+        public virtual extern void setWindowModified([In] bool p0);
+        /// <summary>
+        /// Strings cross as BSTR, so the control receives its own length-prefixed copy.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x2a)]
+        public virtual extern void setWindowTitle([In, MarshalAs(UnmanagedType.BStr)] string p0);
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x2b)]
+        public virtual extern void setStyleSheet([In, MarshalAs(UnmanagedType.BStr)] string p_styleSheet);
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x2c)]
+        public virtual extern void setFocus();
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x2d)]
+        public virtual extern void setVisible([In] bool p_visible);
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x2e)]
+        public virtual extern void show();
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x2f)]
+        public virtual extern void hide();
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x30)]
+        public virtual extern bool close();
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x31)]
+        public virtual extern void raise();
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(50)]
+        public virtual extern void lower();
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x33)]
+        public virtual extern void showHelp();
+    }
+}
