@@ -46,5 +46,8 @@ namespace activepdLib
         public virtual extern void lower();
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x33)]
         public virtual extern void showHelp();
+
+        public virtual extern event ICActivePdEvents_destroyed_1EventHandler destroyed_1;
+        public virtual extern event ICActivePdEvents_customContextMenuRequestedEventHandler customContextMenuRequested;
     }
 }

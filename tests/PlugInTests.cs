@@ -1,0 +1,113 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using AxactivepdLib;
+using Microsoft.HomeServer.HomeServerConsoleTab.PD12WhsPlugIn;
+using Xunit;
+
+public class PlugInTests
+{
+    static HomeServerTabExtender NewTab()
+    {
+        return new HomeServerTabExtender(800, 600, null);
+    }
+
+    static string InCulture(string culture, Func<string> read)
+    {
+        CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+        try
+        {
+            return read();
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = saved;
+        }
+    }
+
+    // One case per language group of Translation; it-IT falls to the default branch.
+    [Theory]
+    [InlineData("en-US"), InlineData("de-DE"), InlineData("ja-JP"), InlineData("fr-FR"), InlineData("it-IT")]
+    public void TabTextIsTheSameTitleInEveryLanguage(string culture)
+    {
+        Assert.Equal("PerfectDisk 12", InCulture(culture, () => NewTab().TabText));
+    }
+
+    [Theory]
+    [InlineData("en-US", "PD12 Setting Tab")]
+    [InlineData("de-DE", "Registerkarte „PD11 Einstellungen“")]
+    [InlineData("fr-FR", "Onglet Paramètres PerfectDisk 11")]
+    [InlineData("es-ES", "Ficha Configuración de PD11")]
+    [InlineData("it-IT", "PD12 Setting Tab")]
+    public void SettingsTabTextFollowsTheCulture(string culture, string expected)
+    {
+        Assert.Equal(expected, InCulture(culture, Translation.GetSettingsTabText));
+    }
+
+    [Theory]
+    [InlineData("en-US", "Automatically boost")]
+    [InlineData("de-DE", "Steigern Sie")]
+    [InlineData("fr-FR", "Améliorez la performance")]
+    [InlineData("es-ES", "Mejore automáticamente")]
+    [InlineData("it-IT", "Automatically boost")]
+    public void SettingsTabContentFollowsTheCulture(string culture, string start)
+    {
+        Assert.StartsWith(start, InCulture(culture, Translation.GetSettingsTabContent));
+    }
+
+    [Fact]
+    public void TabImageIsANewBitmapOfTheIconOnEachRead()
+    {
+        HomeServerTabExtender tab = NewTab();
+        Bitmap first = tab.TabImage;
+        Assert.NotSame(first, tab.TabImage);
+        Assert.Equal(new Size(32, 32), first.Size);
+    }
+
+    [Fact]
+    public void TabControlIsCreatedOnceAndReused()
+    {
+        HomeServerTabExtender tab = NewTab();
+        Control control = tab.TabControl;
+        Assert.IsType<AxCActivePd>(control);
+        Assert.Same(control, tab.TabControl);
+    }
+
+    [Fact]
+    public void GetHelpReachesTheControlOnlyOnceItExists()
+    {
+        HomeServerTabExtender tab = NewTab();
+        Assert.False(tab.GetHelp());
+        Assert.NotNull(tab.TabControl);
+        Assert.Throws<AxHost.InvalidActiveXStateException>(() => tab.GetHelp());
+    }
+
+    [Fact]
+    public void SettingsGuidIsFixed()
+    {
+        Assert.Equal(new Guid("7170FF77-1D9B-475A-B31F-706501D9B781"), NewTab().SettingsGuid);
+    }
+
+    [Fact]
+    public void ControlEventsReachTheWrapperHandlers()
+    {
+        AxCActivePd wrapper = (AxCActivePd)NewTab().TabControl;
+        object destroyedSender = null;
+        object menuSender = null;
+        ICActivePdEvents_customContextMenuRequestedEvent menuArgs = null;
+        wrapper.destroyed_1 += (sender, e) => destroyedSender = sender;
+        wrapper.customContextMenuRequested += (sender, e) => { menuSender = sender; menuArgs = e; };
+
+        activepdLib.ICActivePdEvents sink = new AxCActivePdEventMulticaster(wrapper);
+        sink.destroyed_1();
+        sink.customContextMenuRequested(new activepdLib.QPoint { x = 12, y = -7 });
+
+        Assert.Same(wrapper, destroyedSender);
+        Assert.Same(wrapper, menuSender);
+        Assert.Equal(12, menuArgs.p_pos.x);
+        Assert.Equal(-7, menuArgs.p_pos.y);
+    }
+}
