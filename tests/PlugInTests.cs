@@ -14,6 +14,11 @@ public class PlugInTests
         return new HomeServerTabExtender(800, 600, null);
     }
 
+    static HomeServerSettingsExtender NewSettings()
+    {
+        return new HomeServerSettingsExtender(800, 600, null);
+    }
+
     static string InCulture(string culture, Func<string> read)
     {
         CultureInfo saved = Thread.CurrentThread.CurrentCulture;
@@ -44,7 +49,7 @@ public class PlugInTests
     [InlineData("it-IT", "PD12 Setting Tab")]
     public void SettingsTabTextFollowsTheCulture(string culture, string expected)
     {
-        Assert.Equal(expected, InCulture(culture, Translation.GetSettingsTabText));
+        Assert.Equal(expected, InCulture(culture, () => NewSettings().TabText));
     }
 
     [Theory]
@@ -55,7 +60,7 @@ public class PlugInTests
     [InlineData("it-IT", "Automatically boost")]
     public void SettingsTabContentFollowsTheCulture(string culture, string start)
     {
-        Assert.StartsWith(start, InCulture(culture, Translation.GetSettingsTabContent));
+        Assert.StartsWith(start, InCulture(culture, () => NewSettings().TabControl.Text));
     }
 
     [Fact]
@@ -86,9 +91,10 @@ public class PlugInTests
     }
 
     [Fact]
-    public void SettingsGuidIsFixed()
+    public void SettingsGuidIsFixedAndLinksTheSettingsPage()
     {
         Assert.Equal(new Guid("7170FF77-1D9B-475A-B31F-706501D9B781"), NewTab().SettingsGuid);
+        Assert.Equal(NewTab().SettingsGuid, NewSettings().SettingsGuid);
     }
 
     [Fact]

@@ -19,6 +19,14 @@ namespace Microsoft.HomeServer.Extensibility
     }
 
     /// <summary>
+    /// A page of the console's settings. Commit is called when the user presses OK or Apply.
+    /// </summary>
+    public interface ISettingsTab : IConsoleTab
+    {
+        bool Commit();
+    }
+
+    /// <summary>
     /// What the console hands to the tabs it creates.
     /// </summary>
     public interface IConsoleServices
