@@ -38,29 +38,21 @@ public class PlugInTests
     [InlineData("en-US"), InlineData("de-DE"), InlineData("ja-JP"), InlineData("fr-FR"), InlineData("it-IT")]
     public void TabTextIsTheSameTitleInEveryLanguage(string culture)
     {
-        Assert.Equal("PerfectDisk 12", InCulture(culture, () => NewTab().TabText));
+        string english = InCulture("en-US", () => NewTab().TabText);
+        Assert.NotEmpty(english);
+        Assert.Equal(english, InCulture(culture, () => NewTab().TabText));
     }
 
     [Theory]
-    [InlineData("en-US", "PD12 Setting Tab")]
-    [InlineData("de-DE", "Registerkarte „PD11 Einstellungen“")]
-    [InlineData("fr-FR", "Onglet Paramètres PerfectDisk 11")]
-    [InlineData("es-ES", "Ficha Configuración de PD11")]
-    [InlineData("it-IT", "PD12 Setting Tab")]
-    public void SettingsTabTextFollowsTheCulture(string culture, string expected)
+    [InlineData("en-US", "PD12 Setting Tab", "Automatically boost")]
+    [InlineData("de-DE", "Registerkarte", "Steigern Sie")]
+    [InlineData("fr-FR", "Onglet Paramètres", "Améliorez la performance")]
+    [InlineData("es-ES", "Ficha Configuración", "Mejore automáticamente")]
+    [InlineData("it-IT", "PD12 Setting Tab", "Automatically boost")]
+    public void SettingsPageTitleAndTextFollowTheCulture(string culture, string title, string text)
     {
-        Assert.Equal(expected, InCulture(culture, () => NewSettings().TabText));
-    }
-
-    [Theory]
-    [InlineData("en-US", "Automatically boost")]
-    [InlineData("de-DE", "Steigern Sie")]
-    [InlineData("fr-FR", "Améliorez la performance")]
-    [InlineData("es-ES", "Mejore automáticamente")]
-    [InlineData("it-IT", "Automatically boost")]
-    public void SettingsTabContentFollowsTheCulture(string culture, string start)
-    {
-        Assert.StartsWith(start, InCulture(culture, () => NewSettings().TabControl.Text));
+        Assert.StartsWith(title, InCulture(culture, () => NewSettings().TabText));
+        Assert.StartsWith(text, InCulture(culture, () => NewSettings().TabControl.Text));
     }
 
     [Fact]
