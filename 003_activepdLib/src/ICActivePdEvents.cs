@@ -152,7 +152,7 @@ namespace activepdLib
 
         public void Dispose()
         {
-            this.Finalize();
+            this.UnadviseAll();
             GC.SuppressFinalize(this);
         }
     }

@@ -6,12 +6,9 @@ namespace activepdLib
     {
         /// <summary>
         /// Called by Dispose. Unadvises every sink still in the list and releases the connection
-        /// point, under the same lock as add and remove. It is a method rather than a destructor,
-        /// because Dispose calls it by name.
+        /// point, under the same lock as add and remove.
         /// </summary>
-#pragma warning disable 465
-        public void Finalize()
-#pragma warning restore 465
+        private void UnadviseAll()
         {
             lock (this)
             {
