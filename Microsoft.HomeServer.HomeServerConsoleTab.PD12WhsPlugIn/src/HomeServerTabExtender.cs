@@ -46,7 +46,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.PD12WhsPlugIn
                     this.control = new AxactivepdLib.AxCActivePd();
                 }
 
-                return (Control)this.control;
+                return this.control;
             }
         }
 

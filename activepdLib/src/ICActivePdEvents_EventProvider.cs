@@ -26,14 +26,10 @@ namespace activepdLib
 
         void Init()
         {
-            IConnectionPoint pOutValue = null;
             // Interface ID of the outgoing events interface to look up. FindConnectionPoint fails
             // if the control has no connection point for it.
-            Guid guid = new Guid(new byte[] { 
-                0x2c, 0x4b, 0x2e, 20, 0xe2, 0x23, 0xa1, 0x4e, 0xb0, 0x42, 0x6e, 0x50, 0x33, 0x2c, 150, 0x61
-             });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pOutValue);
-            this.m_ConnectionPoint = (IConnectionPoint) pOutValue;
+            Guid guid = typeof(ICActivePdEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -51,11 +47,9 @@ namespace activepdLib
                         this.Init();
                     }
                     activepdLib.ICActivePdEvents_SinkHelper sink = new ICActivePdEvents_SinkHelper();
-                    int pdwCookie = 0;
                     // Advise runs before the sink is stored, so if it throws, nothing is added to
                     // the list.
-                    this.m_ConnectionPoint.Advise(sink, out pdwCookie);
-                    sink.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                     sink.m_destroyed_1Delegate = value;
                     this.m_aEventSinkHelpers.Add(sink);
                 }
@@ -107,9 +101,7 @@ namespace activepdLib
                         this.Init();
                     }
                     activepdLib.ICActivePdEvents_SinkHelper sink = new ICActivePdEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(sink, out pdwCookie);
-                    sink.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                     sink.m_customContextMenuRequestedDelegate = value;
                     this.m_aEventSinkHelpers.Add(sink);
                 }
