@@ -14,12 +14,11 @@ namespace activepdLib
     {
         /// <summary>
         /// Each extern method forwards to the control by DispId, so these ids must stay equal to
-        /// those in ICActivePd. They run 39 to 51 without gaps, written partly in decimal, so 40 is
-        /// 0x28 and 50 is 0x32.
+        /// those in ICActivePd. They run 0x27 to 0x33 (39 to 51) without gaps.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x27)]
         public virtual extern void setEnabled([In] bool p0);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(40)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x28)]
         public virtual extern void setDisabled([In] bool p0);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x29)]
         public virtual extern void setWindowModified([In] bool p0);
@@ -42,7 +41,7 @@ namespace activepdLib
         public virtual extern bool close();
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x31)]
         public virtual extern void raise();
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(50)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x32)]
         public virtual extern void lower();
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x33)]
         public virtual extern void showHelp();
