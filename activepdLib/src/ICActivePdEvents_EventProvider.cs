@@ -135,11 +135,11 @@ namespace activepdLib
         }
 
         /// <summary>
-        /// p must implement IConnectionPointContainer, otherwise the cast throws here.
+        /// source must implement IConnectionPointContainer, otherwise the cast throws here.
         /// </summary>
-        public ICActivePdEvents_EventProvider(object p)
+        public ICActivePdEvents_EventProvider(object source)
         {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer) p;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) source;
         }
 
         public void Dispose()
