@@ -18,7 +18,7 @@ namespace AxactivepdLib
         {
             // Raised with the wrapper as sender, so form handlers see the host control rather than
             // this sink.
-            parent.RaiseOndestroyed_1(parent, new System.EventArgs());
+            parent.RaiseOndestroyed_1(parent, new EventArgs());
         }
     
         public virtual void customContextMenuRequested(activepdLib.QPoint p_pos)

@@ -1,5 +1,3 @@
-using System;
-using System.Configuration;
 using System.Threading;
 
 namespace Microsoft.HomeServer.HomeServerConsoleTab.PD12WhsPlugIn

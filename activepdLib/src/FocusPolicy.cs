@@ -1,8 +1,5 @@
 namespace activepdLib
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// Values combine as bits. StrongFocus 11 is 8 | 2 | 1, so it includes TabFocus and ClickFocus,
     /// and WheelFocus 15 adds 4.

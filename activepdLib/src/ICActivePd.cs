@@ -1,7 +1,5 @@
 namespace activepdLib
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 

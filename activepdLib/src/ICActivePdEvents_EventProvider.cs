@@ -2,8 +2,6 @@ namespace activepdLib
 {
     using System;
     using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 

@@ -1,6 +1,5 @@
 namespace activepdLib
 {
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
     /// <summary>

@@ -1,8 +1,5 @@
 namespace activepdLib
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// Values run 0 to 16 without gaps. Casting an int outside that range yields an unnamed value.
     /// </summary>
